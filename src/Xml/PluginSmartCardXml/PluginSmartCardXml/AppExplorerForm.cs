@@ -57,4 +57,15 @@ namespace SmartCard_Suite_2_0
             return PluginName + " (v. " + Version + ")";
         }
     }
+
+    /// <summary>
+    /// Okno wtyczki Application Explorer
+    /// </summary>
+    public class AppExplorerForm : DockContent
+    {
+        public AppExplorerForm(AppExplorer plugin)
+        {
+            Text = plugin.PluginName;
+        }
+    }
 }
